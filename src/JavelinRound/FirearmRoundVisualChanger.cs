@@ -1,0 +1,30 @@
+using UnityEngine;
+using OtherLoader;
+using BepInEx;
+using BepInEx.Configuration;
+using FistVR;
+
+namespace Javelin
+{
+	public partial class FirearmRoundVisualChanger : MonoBehaviour
+	{
+		private void Start()
+		{
+			bool flag = !this.FireArmRound.IsSpent;
+			if (flag)
+			{
+				this.FireArmRound.UnfiredRenderer.gameObject.SetActive(false);
+				this.FireArmRound.UnfiredRenderer = this.MainUnfiredRenderer;
+				this.UnfiredPieces.SetActive(true);
+				this.FiredPieces.SetActive(false);
+			}
+			else
+			{
+				this.FireArmRound.FiredRenderer.gameObject.SetActive(false);
+				this.FireArmRound.FiredRenderer = this.MainFiredRenderer;
+				this.UnfiredPieces.SetActive(false);
+				this.FiredPieces.SetActive(true);
+			}
+		}
+	}
+}
