@@ -13,6 +13,8 @@ namespace sellelia.FGM148_JAVELIN{
 	[BepInDependency ("OtherLoader", BepInDependency.DependencyFlags.HardDependency)]
 	public partial class FGM148_JAVELINPlugin : BaseUnityPlugin
 	{
+		private static readonly string BasePath;
+
 		private void Awake()
 		{
 			LoadAssets();

@@ -8,6 +8,10 @@ namespace Javelin
 {
 	public partial class FirearmRoundVisualChanger : MonoBehaviour
 	{
+		public FVRFireArmRound FireArmRound;
+		public Renderer MainUnfiredRenderer, MainFiredRenderer;
+		public GameObject UnfiredPieces, FiredPieces;
+
 		private void Start()
 		{
 			bool flag = !this.FireArmRound.IsSpent;
