@@ -14,8 +14,7 @@ namespace Javelin
 
 		private void Start()
 		{
-			bool flag = !this.FireArmRound.IsSpent;
-			if (flag)
+			if (!this.FireArmRound.IsSpent)
 			{
 				this.FireArmRound.UnfiredRenderer.gameObject.SetActive(false);
 				this.FireArmRound.UnfiredRenderer = this.MainUnfiredRenderer;
